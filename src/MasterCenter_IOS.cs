@@ -63,14 +63,17 @@ public class MasterCenter_IOS : MonoBehaviour {
 
 	public void ShowBanner(){
 		// Centred bottom strip, half the screen wide and a twelfth high; e.g. 960x640 gives x 240,
-		// y 587, size 480x53. Each call creates a new banner.
-		this.banner = revmobVariable.CreateBanner (RevMob.Position.Bottom, Screen.width / 4, Screen.height - Screen.height / 12, Screen.width / 2, Screen.height / 12);
+		// y 587, size 480x53.
+		if (this.banner == null) {
+			this.banner = revmobVariable.CreateBanner (RevMob.Position.Bottom, Screen.width / 4, Screen.height - Screen.height / 12, Screen.width / 2, Screen.height / 12);
+		}
 		this.banner.Show ();
 	}
 
 	public void HideBanner(){
-		// Requires an earlier ShowBanner call; hides only the latest banner.
-		this.banner.Hide ();
+		if (this.banner != null) {
+			this.banner.Hide ();
+		}
 	}
 	
 
