@@ -30,11 +30,11 @@ public class MasterCenter_IOS : MonoBehaviour {
 		
 		DontDestroyOnLoad(gameObject);
 		master = this;
-		Inializate ();
+		Initialize ();
 
 	}
 
-	void Inializate (){
+	void Initialize (){
 		Chartboost.cacheInterstitial( CBLocation.Default );
 		AppLovin.InitializeSdk();
 		AppLovin.PreloadInterstitial();
