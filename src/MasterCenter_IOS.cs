@@ -6,7 +6,7 @@ public class MasterCenter_IOS : MonoBehaviour {
 
 	public static bool Init = false;
 	private static MasterCenter_IOS master = null;
-	private RevMob revmobVariable;
+	private RevMob revmob;
 	RevMobBanner banner;
 	private static readonly Dictionary<string, string> appIds = new Dictionary<string, string>
 	{
@@ -38,7 +38,7 @@ public class MasterCenter_IOS : MonoBehaviour {
 		Chartboost.cacheInterstitial( CBLocation.Default );
 		AppLovin.InitializeSdk();
 		AppLovin.PreloadInterstitial();
-		this.revmobVariable = RevMob.Start (MasterCenter_IOS.appIds,"Super Motor Rider");
+		this.revmob = RevMob.Start (MasterCenter_IOS.appIds,"Super Motor Rider");
 	}
 
 	private void loadFriends ()
@@ -58,14 +58,14 @@ public class MasterCenter_IOS : MonoBehaviour {
 	}
 
 	public void ShowRevmobAd(){
-		this.revmobVariable.ShowFullscreen ();
+		this.revmob.ShowFullscreen ();
 	}
 
 	public void ShowBanner(){
 		// Centred bottom strip, half the screen wide and a twelfth high; e.g. 960x640 gives x 240,
 		// y 587, size 480x53.
 		if (this.banner == null) {
-			this.banner = revmobVariable.CreateBanner (RevMob.Position.Bottom, Screen.width / 4, Screen.height - Screen.height / 12, Screen.width / 2, Screen.height / 12);
+			this.banner = revmob.CreateBanner (RevMob.Position.Bottom, Screen.width / 4, Screen.height - Screen.height / 12, Screen.width / 2, Screen.height / 12);
 		}
 		this.banner.Show ();
 	}
